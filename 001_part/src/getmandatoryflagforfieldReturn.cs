@@ -75,7 +75,7 @@ public class getmandatoryflagforfieldReturn : BusinessObject
     static getmandatoryflagforfieldReturn()
     {
         // Initialize Variables
-        _TAG_NAME = "getmandatoryflagforfields";
+        _TAG_NAME = "getmandatoryflagforfield";
         // The lookup uses the bare class name and breaks type initialization if the class is
         // renamed or moved.
         _TYPE_NAME = Type.GetType("getmandatoryflagforfieldReturn").AssemblyQualifiedName;
