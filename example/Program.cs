@@ -56,13 +56,11 @@ BaanServer.register("ontinttransdata", "opentemplate", p =>
 var zenvanix = new zenvanixManager();
 packarray packs = zenvanix.readpackages().getPackarray();
 for (int i = 0; i < packs.sizeString(); i++)
-{
-    string package = packs.getStringAt(i);
-    Console.WriteLine("package " + package);
-    modulearray modules = zenvanix.readmodules(package).getModulearray();
-    for (int j = 0; j < modules.sizeString(); j++)
-        Console.WriteLine("  module " + modules.getStringAt(j));
-}
+    Console.WriteLine("package " + packs.getStringAt(i));
+string package = packs.getStringAt(packs.sizeString() - 1);
+modulearray modules = zenvanix.readmodules(package).getModulearray();
+for (int i = 0; i < modules.sizeString(); i++)
+    Console.WriteLine("module of " + package + ": " + modules.getStringAt(i));
 
 var filterList = new transdata::ifilterarray();
 filterList.addString_ifilter("tdsls400.orno > 1000");
