@@ -312,6 +312,8 @@ public class NtintmsfuncManagerTests
         Assert.Equal(0, msfunc.gettablefielddata("tdsls400.orno").getTenumerateexpr().sizeString_tenumerateexpr());
         Assert.Equal(1, msfunc.getmandatoryflagforfield("tdsls400.orno").getOmandatoryfield());
         Assert.Equal(2, msfunc.getmandatoryflagforfield("tdsls400.refa").getOmandatoryfield());
+        // The result is tagged with the function's name, as every other Return class is.
+        Assert.Equal("getmandatoryflagforfield", getmandatoryflagforfieldReturn._TAG_NAME);
     }
 
     [Fact]
