@@ -31,32 +31,32 @@ public class copytemplateReturn : BusinessObject
     {
         // Asks for the member as Int32, so the int cast holds as long as it was set through
         // setCopytemplate.
-        return (int)base.getPrimalMember(System.TypeCode.Int32, (int)copytemplateReturn.m_copytemplate, (string)null, true);
+        return (int)base.getPrimalMember(System.TypeCode.Int32, copytemplateReturn.m_copytemplate, null, true);
     }
 
     public bool hasCopytemplate()
     {
-        return base.hasMember((int)copytemplateReturn.m_copytemplate);
+        return base.hasMember(copytemplateReturn.m_copytemplate);
     }
 
     public void setCopytemplate(int p_copytemplate)
     {
-        base.setPrimalMember(System.TypeCode.Int32, (int)copytemplateReturn.m_copytemplate, (object)p_copytemplate, copytemplateReturn.TAG_copytemplate, true);
+        base.setPrimalMember(System.TypeCode.Int32, copytemplateReturn.m_copytemplate, p_copytemplate, copytemplateReturn.TAG_copytemplate, true);
     }
 
     public string getErrMessCopy()
     {
-        return (string)base.getPrimalMember(System.TypeCode.String, (int)copytemplateReturn.m_errMessCopy, (string)null, true);
+        return (string)base.getPrimalMember(System.TypeCode.String, copytemplateReturn.m_errMessCopy, null, true);
     }
 
     public bool hasErrMessCopy()
     {
-        return base.hasMember((int)copytemplateReturn.m_errMessCopy);
+        return base.hasMember(copytemplateReturn.m_errMessCopy);
     }
 
     public void setErrMessCopy(string p_errMessCopy)
     {
-        base.setPrimalMember(System.TypeCode.String, (int)copytemplateReturn.m_errMessCopy, (object)p_errMessCopy, copytemplateReturn.TAG_errMessCopy, true);
+        base.setPrimalMember(System.TypeCode.String, copytemplateReturn.m_errMessCopy, p_errMessCopy, copytemplateReturn.TAG_errMessCopy, true);
     }
 
     public static System.Type initializeClass()
@@ -90,7 +90,7 @@ public class copytemplateReturn : BusinessObject
         // Type info is set up before the tags are registered, using two members, no vectors and no
         // nested types.
         BusinessObject.initializeTypeInfo(copytemplateReturn._TYPE_NAME, copytemplateReturn._TAG_NAME, copytemplateReturn.s_memberCount, copytemplateReturn.s_vectorCount, copytemplateReturn.s_typeElements, false);
-        BusinessObject.registerTagName(copytemplateReturn._TYPE_NAME, copytemplateReturn.TAG_copytemplate, (int)copytemplateReturn.m_copytemplate, -1, -1);
-        BusinessObject.registerTagName(copytemplateReturn._TYPE_NAME, copytemplateReturn.TAG_errMessCopy, (int)copytemplateReturn.m_errMessCopy, -1, -1);
+        BusinessObject.registerTagName(copytemplateReturn._TYPE_NAME, copytemplateReturn.TAG_copytemplate, copytemplateReturn.m_copytemplate, -1, -1);
+        BusinessObject.registerTagName(copytemplateReturn._TYPE_NAME, copytemplateReturn.TAG_errMessCopy, copytemplateReturn.m_errMessCopy, -1, -1);
     }
 }

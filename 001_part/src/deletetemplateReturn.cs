@@ -29,33 +29,33 @@ public class deletetemplateReturn : BusinessObject
 
     public int getDeletetemplate()
     {
-        return (int)base.getPrimalMember(System.TypeCode.Int32, (int)deletetemplateReturn.m_deletetemplate, (string)null, true);
+        return (int)base.getPrimalMember(System.TypeCode.Int32, deletetemplateReturn.m_deletetemplate, null, true);
     }
 
     public bool hasDeletetemplate()
     {
-        return base.hasMember((int)deletetemplateReturn.m_deletetemplate);
+        return base.hasMember(deletetemplateReturn.m_deletetemplate);
     }
 
     public void setDeletetemplate(int p_deletetemplate)
     {
-        base.setPrimalMember(System.TypeCode.Int32, (int)deletetemplateReturn.m_deletetemplate, (object)p_deletetemplate, deletetemplateReturn.TAG_deletetemplate, true);
+        base.setPrimalMember(System.TypeCode.Int32, deletetemplateReturn.m_deletetemplate, p_deletetemplate, deletetemplateReturn.TAG_deletetemplate, true);
     }
 
     public string getErrMessDel()
     {
         // Returns the string member at index 1 with no conversion beyond the cast.
-        return (string)base.getPrimalMember(System.TypeCode.String, (int)deletetemplateReturn.m_errMessDel, (string)null, true);
+        return (string)base.getPrimalMember(System.TypeCode.String, deletetemplateReturn.m_errMessDel, null, true);
     }
 
     public bool hasErrMessDel()
     {
-        return base.hasMember((int)deletetemplateReturn.m_errMessDel);
+        return base.hasMember(deletetemplateReturn.m_errMessDel);
     }
 
     public void setErrMessDel(string p_errMessDel)
     {
-        base.setPrimalMember(System.TypeCode.String, (int)deletetemplateReturn.m_errMessDel, (object)p_errMessDel, deletetemplateReturn.TAG_errMessDel, true);
+        base.setPrimalMember(System.TypeCode.String, deletetemplateReturn.m_errMessDel, p_errMessDel, deletetemplateReturn.TAG_errMessDel, true);
     }
 
     public static System.Type initializeClass()
@@ -89,7 +89,7 @@ public class deletetemplateReturn : BusinessObject
         // Type info is created with 2 members, 0 vectors and no dependent types before the member
         // tags are registered.
         BusinessObject.initializeTypeInfo(deletetemplateReturn._TYPE_NAME, deletetemplateReturn._TAG_NAME, deletetemplateReturn.s_memberCount, deletetemplateReturn.s_vectorCount, deletetemplateReturn.s_typeElements, false);
-        BusinessObject.registerTagName(deletetemplateReturn._TYPE_NAME, deletetemplateReturn.TAG_deletetemplate, (int)deletetemplateReturn.m_deletetemplate, -1, -1);
-        BusinessObject.registerTagName(deletetemplateReturn._TYPE_NAME, deletetemplateReturn.TAG_errMessDel, (int)deletetemplateReturn.m_errMessDel, -1, -1);
+        BusinessObject.registerTagName(deletetemplateReturn._TYPE_NAME, deletetemplateReturn.TAG_deletetemplate, deletetemplateReturn.m_deletetemplate, -1, -1);
+        BusinessObject.registerTagName(deletetemplateReturn._TYPE_NAME, deletetemplateReturn.TAG_errMessDel, deletetemplateReturn.m_errMessDel, -1, -1);
     }
 }

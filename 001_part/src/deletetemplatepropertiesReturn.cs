@@ -30,32 +30,32 @@ public class deletetemplatepropertiesReturn : BusinessObject
     public int getDeletetemplateproperties()
     {
         // Reads index 0 typed as Int32 and passes a null tag.
-        return (int)base.getPrimalMember(System.TypeCode.Int32, (int)deletetemplatepropertiesReturn.m_deletetemplateproperties, (string)null, true);
+        return (int)base.getPrimalMember(System.TypeCode.Int32, deletetemplatepropertiesReturn.m_deletetemplateproperties, null, true);
     }
 
     public bool hasDeletetemplateproperties()
     {
-        return base.hasMember((int)deletetemplatepropertiesReturn.m_deletetemplateproperties);
+        return base.hasMember(deletetemplatepropertiesReturn.m_deletetemplateproperties);
     }
 
     public void setDeletetemplateproperties(int p_deletetemplateproperties)
     {
-        base.setPrimalMember(System.TypeCode.Int32, (int)deletetemplatepropertiesReturn.m_deletetemplateproperties, (object)p_deletetemplateproperties, deletetemplatepropertiesReturn.TAG_deletetemplateproperties, true);
+        base.setPrimalMember(System.TypeCode.Int32, deletetemplatepropertiesReturn.m_deletetemplateproperties, p_deletetemplateproperties, deletetemplatepropertiesReturn.TAG_deletetemplateproperties, true);
     }
 
     public string getOermesdeltemp()
     {
-        return (string)base.getPrimalMember(System.TypeCode.String, (int)deletetemplatepropertiesReturn.m_oermesdeltemp, (string)null, true);
+        return (string)base.getPrimalMember(System.TypeCode.String, deletetemplatepropertiesReturn.m_oermesdeltemp, null, true);
     }
 
     public bool hasOermesdeltemp()
     {
-        return base.hasMember((int)deletetemplatepropertiesReturn.m_oermesdeltemp);
+        return base.hasMember(deletetemplatepropertiesReturn.m_oermesdeltemp);
     }
 
     public void setOermesdeltemp(string p_oermesdeltemp)
     {
-        base.setPrimalMember(System.TypeCode.String, (int)deletetemplatepropertiesReturn.m_oermesdeltemp, (object)p_oermesdeltemp, deletetemplatepropertiesReturn.TAG_oermesdeltemp, true);
+        base.setPrimalMember(System.TypeCode.String, deletetemplatepropertiesReturn.m_oermesdeltemp, p_oermesdeltemp, deletetemplatepropertiesReturn.TAG_oermesdeltemp, true);
     }
 
     public static System.Type initializeClass()
@@ -93,7 +93,7 @@ public class deletetemplatepropertiesReturn : BusinessObject
         // initializeTypeInfo runs after setNames and setDependencies and before any
         // registerTagName call, and that order is kept in all four records.
         BusinessObject.initializeTypeInfo(deletetemplatepropertiesReturn._TYPE_NAME, deletetemplatepropertiesReturn._TAG_NAME, deletetemplatepropertiesReturn.s_memberCount, deletetemplatepropertiesReturn.s_vectorCount, deletetemplatepropertiesReturn.s_typeElements, false);
-        BusinessObject.registerTagName(deletetemplatepropertiesReturn._TYPE_NAME, deletetemplatepropertiesReturn.TAG_deletetemplateproperties, (int)deletetemplatepropertiesReturn.m_deletetemplateproperties, -1, -1);
-        BusinessObject.registerTagName(deletetemplatepropertiesReturn._TYPE_NAME, deletetemplatepropertiesReturn.TAG_oermesdeltemp, (int)deletetemplatepropertiesReturn.m_oermesdeltemp, -1, -1);
+        BusinessObject.registerTagName(deletetemplatepropertiesReturn._TYPE_NAME, deletetemplatepropertiesReturn.TAG_deletetemplateproperties, deletetemplatepropertiesReturn.m_deletetemplateproperties, -1, -1);
+        BusinessObject.registerTagName(deletetemplatepropertiesReturn._TYPE_NAME, deletetemplatepropertiesReturn.TAG_oermesdeltemp, deletetemplatepropertiesReturn.m_oermesdeltemp, -1, -1);
     }
 }

@@ -30,32 +30,32 @@ public class deletetemplatepropertyfiltersReturn : BusinessObject
     public int getDeletetemplatepropertyfilters()
     {
         // Typed as Int32 to match the TypeCode used by the setter.
-        return (int)base.getPrimalMember(System.TypeCode.Int32, (int)deletetemplatepropertyfiltersReturn.m_deletetemplatepropertyfilters, (string)null, true);
+        return (int)base.getPrimalMember(System.TypeCode.Int32, deletetemplatepropertyfiltersReturn.m_deletetemplatepropertyfilters, null, true);
     }
 
     public bool hasDeletetemplatepropertyfilters()
     {
-        return base.hasMember((int)deletetemplatepropertyfiltersReturn.m_deletetemplatepropertyfilters);
+        return base.hasMember(deletetemplatepropertyfiltersReturn.m_deletetemplatepropertyfilters);
     }
 
     public void setDeletetemplatepropertyfilters(int p_deletetemplatepropertyfilters)
     {
-        base.setPrimalMember(System.TypeCode.Int32, (int)deletetemplatepropertyfiltersReturn.m_deletetemplatepropertyfilters, (object)p_deletetemplatepropertyfilters, deletetemplatepropertyfiltersReturn.TAG_deletetemplatepropertyfilters, true);
+        base.setPrimalMember(System.TypeCode.Int32, deletetemplatepropertyfiltersReturn.m_deletetemplatepropertyfilters, p_deletetemplatepropertyfilters, deletetemplatepropertyfiltersReturn.TAG_deletetemplatepropertyfilters, true);
     }
 
     public string getOermesdelete()
     {
-        return (string)base.getPrimalMember(System.TypeCode.String, (int)deletetemplatepropertyfiltersReturn.m_oermesdelete, (string)null, true);
+        return (string)base.getPrimalMember(System.TypeCode.String, deletetemplatepropertyfiltersReturn.m_oermesdelete, null, true);
     }
 
     public bool hasOermesdelete()
     {
-        return base.hasMember((int)deletetemplatepropertyfiltersReturn.m_oermesdelete);
+        return base.hasMember(deletetemplatepropertyfiltersReturn.m_oermesdelete);
     }
 
     public void setOermesdelete(string p_oermesdelete)
     {
-        base.setPrimalMember(System.TypeCode.String, (int)deletetemplatepropertyfiltersReturn.m_oermesdelete, (object)p_oermesdelete, deletetemplatepropertyfiltersReturn.TAG_oermesdelete, true);
+        base.setPrimalMember(System.TypeCode.String, deletetemplatepropertyfiltersReturn.m_oermesdelete, p_oermesdelete, deletetemplatepropertyfiltersReturn.TAG_oermesdelete, true);
     }
 
     public static System.Type initializeClass()
@@ -92,7 +92,7 @@ public class deletetemplatepropertyfiltersReturn : BusinessObject
         // The final false is passed the same way in every record here.
         BusinessObject.initializeTypeInfo(deletetemplatepropertyfiltersReturn._TYPE_NAME, deletetemplatepropertyfiltersReturn._TAG_NAME, deletetemplatepropertyfiltersReturn.s_memberCount, deletetemplatepropertyfiltersReturn.s_vectorCount, deletetemplatepropertyfiltersReturn.s_typeElements, false);
         // Both -1 arguments are the same for every plain member in these records.
-        BusinessObject.registerTagName(deletetemplatepropertyfiltersReturn._TYPE_NAME, deletetemplatepropertyfiltersReturn.TAG_deletetemplatepropertyfilters, (int)deletetemplatepropertyfiltersReturn.m_deletetemplatepropertyfilters, -1, -1);
-        BusinessObject.registerTagName(deletetemplatepropertyfiltersReturn._TYPE_NAME, deletetemplatepropertyfiltersReturn.TAG_oermesdelete, (int)deletetemplatepropertyfiltersReturn.m_oermesdelete, -1, -1);
+        BusinessObject.registerTagName(deletetemplatepropertyfiltersReturn._TYPE_NAME, deletetemplatepropertyfiltersReturn.TAG_deletetemplatepropertyfilters, deletetemplatepropertyfiltersReturn.m_deletetemplatepropertyfilters, -1, -1);
+        BusinessObject.registerTagName(deletetemplatepropertyfiltersReturn._TYPE_NAME, deletetemplatepropertyfiltersReturn.TAG_oermesdelete, deletetemplatepropertyfiltersReturn.m_oermesdelete, -1, -1);
     }
 }

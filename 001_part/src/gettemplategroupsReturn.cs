@@ -82,7 +82,7 @@ public class gettemplategroupsReturn : BusinessObject
 
 	public void setGettemplategroups(Int32 p_gettemplategroups)
 	{
-		setPrimalMember(TypeCode.Int32, m_gettemplategroups, (Object)p_gettemplategroups,TAG_gettemplategroups, true);
+		setPrimalMember(TypeCode.Int32, m_gettemplategroups, p_gettemplategroups,TAG_gettemplategroups, true);
 	}
 
 	public tgroup getTgroup()

@@ -79,7 +79,7 @@ public class gettemplatepropertiesReturn : BusinessObject
 
 	public void setGettemplateproperties(Int32 p_gettemplateproperties)
 	{
-		setPrimalMember(TypeCode.Int32, m_gettemplateproperties, (Object)p_gettemplateproperties,TAG_gettemplateproperties, true);
+		setPrimalMember(TypeCode.Int32, m_gettemplateproperties, p_gettemplateproperties,TAG_gettemplateproperties, true);
 	}
 
 	public tgroup getTgroup()

@@ -79,7 +79,7 @@ public class gettemplatepropertyfiltersReturn : BusinessObject
 
 	public void setGettemplatepropertyfilters(Int32 p_gettemplatepropertyfilters)
 	{
-		setPrimalMember(TypeCode.Int32, m_gettemplatepropertyfilters, (Object)p_gettemplatepropertyfilters,TAG_gettemplatepropertyfilters, true);
+		setPrimalMember(TypeCode.Int32, m_gettemplatepropertyfilters, p_gettemplatepropertyfilters,TAG_gettemplatepropertyfilters, true);
 	}
 
 	public tgroup getTgroup()

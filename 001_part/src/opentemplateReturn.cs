@@ -130,7 +130,7 @@ public class opentemplateReturn : BusinessObject
 	public int getOpentemplate()
 	{
 	 // The final argument is true, the same flag passed to setPrimalMember for this member.
-	 return (int) getPrimalMember( System.TypeCode.Int32, m_opentemplate, (string) null, true );
+	 return (int) getPrimalMember( System.TypeCode.Int32, m_opentemplate, null, true );
 	}
 	/// <summary>
 	/// Reports whether the integer member holds a value. This lets a caller tell an absent member
@@ -534,7 +534,7 @@ public class opentemplateReturn : BusinessObject
 	{
 	 // The where clause is read back as a plain string. It uses the same null default and true
 	 // flag as the integer member, and uses String instead of Int32 for the type code.
-	 return (string) getPrimalMember( System.TypeCode.String, m_whereclause, (string) null, true );
+	 return (string) getPrimalMember( System.TypeCode.String, m_whereclause, null, true );
 	}
 	public bool hasWhereclause()
 	{

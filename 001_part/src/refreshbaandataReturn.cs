@@ -580,57 +580,57 @@ static refreshbaandataReturn()
 	    // Member slots run 0 to 25 in declaration order, and each c_ value is its slot minus one.
 	    // Adding a member means shifting these numbers, the counts and the s_typeElements entries
 	    // together.
-	    m_refreshbaandata = (int)0;
-	    m_tsinglestringprop = (int)1;
-	    c_tsinglestringprop = (int)0;
-	    m_tsinglestringpropvalue = (int)2;
-	    c_tsinglestringpropvalue = (int)1;
-	    m_tsinglelongprop = (int)3;
-	    c_tsinglelongprop = (int)2;
-	    m_tsinglelongpropvalue = (int)4;
-	    c_tsinglelongpropvalue = (int)3;
-	    m_tsingledoubleprop = (int)5;
-	    c_tsingledoubleprop = (int)4;
-	    m_tsingledoublepropvalue = (int)6;
-	    c_tsingledoublepropvalue = (int)5;
-	    m_tsingledateprop = (int)7;
-	    c_tsingledateprop = (int)6;
-	    m_tsingledatepropvalue = (int)8;
-	    c_tsingledatepropvalue = (int)7;
-	    m_tsingleutcprop = (int)9;
-	    c_tsingleutcprop = (int)8;
-	    m_tsingleutcpropvalue = (int)10;
-	    c_tsingleutcpropvalue = (int)9;
-	    m_tsingletextpropvalue = (int)11;
-	    c_tsingletextpropvalue = (int)10;
-	    m_tsingletextprop = (int)12;
-	    c_tsingletextprop = (int)11;
-	    m_trepstringprop = (int)13;
-	    c_trepstringprop = (int)12;
-	    m_trepstringpropvalue = (int)14;
-	    c_trepstringpropvalue = (int)13;
-	    m_treplongprop = (int)15;
-	    c_treplongprop = (int)14;
-	    m_treplongpropvalue = (int)16;
-	    c_treplongpropvalue = (int)15;
-	    m_trepdoubleprop = (int)17;
-	    c_trepdoubleprop = (int)16;
-	    m_trepdoublepropvalue = (int)18;
-	    c_trepdoublepropvalue = (int)17;
-	    m_trepdateprop = (int)19;
-	    c_trepdateprop = (int)18;
-	    m_trepdatepropvalue = (int)20;
-	    c_trepdatepropvalue = (int)19;
-	    m_treputcprop = (int)21;
-	    c_treputcprop = (int)20;
-	    m_treputcpropvalue = (int)22;
-	    c_treputcpropvalue = (int)21;
-	    m_treptextprop = (int)23;
-	    c_treptextprop = (int)22;
-	    m_treptextpropvalue = (int)24;
-	    c_treptextpropvalue = (int)23;
-	    m_trepblocks = (int)25;
-	    c_trepblocks = (int)24;
+	    m_refreshbaandata = 0;
+	    m_tsinglestringprop = 1;
+	    c_tsinglestringprop = 0;
+	    m_tsinglestringpropvalue = 2;
+	    c_tsinglestringpropvalue = 1;
+	    m_tsinglelongprop = 3;
+	    c_tsinglelongprop = 2;
+	    m_tsinglelongpropvalue = 4;
+	    c_tsinglelongpropvalue = 3;
+	    m_tsingledoubleprop = 5;
+	    c_tsingledoubleprop = 4;
+	    m_tsingledoublepropvalue = 6;
+	    c_tsingledoublepropvalue = 5;
+	    m_tsingledateprop = 7;
+	    c_tsingledateprop = 6;
+	    m_tsingledatepropvalue = 8;
+	    c_tsingledatepropvalue = 7;
+	    m_tsingleutcprop = 9;
+	    c_tsingleutcprop = 8;
+	    m_tsingleutcpropvalue = 10;
+	    c_tsingleutcpropvalue = 9;
+	    m_tsingletextpropvalue = 11;
+	    c_tsingletextpropvalue = 10;
+	    m_tsingletextprop = 12;
+	    c_tsingletextprop = 11;
+	    m_trepstringprop = 13;
+	    c_trepstringprop = 12;
+	    m_trepstringpropvalue = 14;
+	    c_trepstringpropvalue = 13;
+	    m_treplongprop = 15;
+	    c_treplongprop = 14;
+	    m_treplongpropvalue = 16;
+	    c_treplongpropvalue = 15;
+	    m_trepdoubleprop = 17;
+	    c_trepdoubleprop = 16;
+	    m_trepdoublepropvalue = 18;
+	    c_trepdoublepropvalue = 17;
+	    m_trepdateprop = 19;
+	    c_trepdateprop = 18;
+	    m_trepdatepropvalue = 20;
+	    c_trepdatepropvalue = 19;
+	    m_treputcprop = 21;
+	    c_treputcprop = 20;
+	    m_treputcpropvalue = 22;
+	    c_treputcpropvalue = 21;
+	    m_treptextprop = 23;
+	    c_treptextprop = 22;
+	    m_treptextpropvalue = 24;
+	    c_treptextpropvalue = 23;
+	    m_trepblocks = 25;
+	    c_trepblocks = 24;
 	    // This must equal the highest m_ slot plus one, which is 25 + 1 = 26.
 	    s_memberCount = 26;
 	    s_vectorCount = 0;
@@ -686,7 +686,7 @@ static refreshbaandataReturn()
 	    // The member count (26) and vector count (0) must agree with the m_ slots registered
 	    // below. No member here is a vector, so repeated values travel inside the trep* element
 	    // objects rather than as lists on this object.
-	    BusinessObject.initializeTypeInfo( (_TYPE_NAME), (_TAG_NAME), (s_memberCount), (s_vectorCount), (s_typeElements), (false) );
+	    BusinessObject.initializeTypeInfo( _TYPE_NAME, _TAG_NAME, s_memberCount, s_vectorCount, s_typeElements, false );
 	    // The status member takes -1 as its type index because it is a primitive Int32 and has no
 	    // entry in s_typeElements. Its tag is the same text as the message tag, "refreshbaandata".
 	    BusinessObject.registerTagName(_TYPE_NAME, TAG_refreshbaandata, m_refreshbaandata , -1, -1);
