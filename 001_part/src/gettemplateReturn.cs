@@ -185,8 +185,7 @@ public class gettemplateReturn : BusinessObject
     /// </summary>
     public static System.Type initializeClass()
     {
-        System.Type cl = Type.GetType(_TYPE_NAME);
-        return cl;
+        return Type.GetType(_TYPE_NAME);
     }
 
 
@@ -202,9 +201,7 @@ public class gettemplateReturn : BusinessObject
         // Scalar members only: no vector slots and no nested element types.
         s_memberCount = 7; s_vectorCount = 0; s_typeCount = 0;
         s_typeElements = new Type[s_typeCount];
-        Type cl = Type.GetType(_TYPE_NAME);
-        string[] names = {_TAG_NAME, "gettemplateReturn"};
-        BusinessObject.setNames(cl, names);
+        BusinessObject.setNames(Type.GetType(_TYPE_NAME), new string[] {_TAG_NAME, "gettemplateReturn"});
         BusinessObject.setDependencies(Type.GetType(_TYPE_NAME), s_typeElements);
         // Type info has to exist before the tag registrations below refer to it.
         BusinessObject.initializeTypeInfo(_TYPE_NAME, _TAG_NAME, s_memberCount, s_vectorCount, s_typeElements, false);

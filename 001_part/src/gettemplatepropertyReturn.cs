@@ -183,8 +183,7 @@ public class gettemplatepropertyReturn : BusinessObject
     /// </summary>
     public static System.Type initializeClass()
     {
-        System.Type cl = Type.GetType(_TYPE_NAME);
-        return cl;
+        return Type.GetType(_TYPE_NAME);
     }
 
 
@@ -204,9 +203,7 @@ public class gettemplatepropertyReturn : BusinessObject
         s_typeElements = new Type[s_typeCount];
         // The type name is resolved again here so the names, dependencies and type info all key on
         // the same type.
-        Type cl = Type.GetType(_TYPE_NAME);
-        string[] names = {_TAG_NAME, "gettemplatepropertyReturn"};
-        BusinessObject.setNames(cl, names);
+        BusinessObject.setNames(Type.GetType(_TYPE_NAME), new string[] {_TAG_NAME, "gettemplatepropertyReturn"});
         BusinessObject.setDependencies(Type.GetType(_TYPE_NAME), s_typeElements);
         // Type info must be set up before the tag names below are registered against it.
         BusinessObject.initializeTypeInfo(_TYPE_NAME, _TAG_NAME, s_memberCount, s_vectorCount, s_typeElements, false);

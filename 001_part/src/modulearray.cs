@@ -77,8 +77,7 @@ public class modulearray : BusinessObject
 
     public static System.Type initializeClass()
     {
-        System.Type cl = Type.GetType(_TYPE_NAME);
-        return cl;
+        return Type.GetType(_TYPE_NAME);
     }
 
 
@@ -93,9 +92,7 @@ public class modulearray : BusinessObject
         v_String = 0; 
         s_memberCount = 1; s_vectorCount = 1; s_typeCount = 0;
         s_typeElements = new Type[s_typeCount];
-        Type cl = Type.GetType(_TYPE_NAME);
-        string[] names = {_TAG_NAME, "modulearray"};
-        BusinessObject.setNames(cl, names);
+        BusinessObject.setNames(Type.GetType(_TYPE_NAME), new string[] {_TAG_NAME, "modulearray"});
         BusinessObject.setDependencies(Type.GetType(_TYPE_NAME), s_typeElements);
         BusinessObject.initializeTypeInfo(_TYPE_NAME, _TAG_NAME, s_memberCount, s_vectorCount, s_typeElements, false);
         // Passing v_String instead of -1 registers the String tag as a repeating element.

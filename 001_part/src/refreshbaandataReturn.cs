@@ -671,15 +671,9 @@ static refreshbaandataReturn()
 	    s_typeElements[24] = trepblocks.initializeClass();
 	    // The same assembly-qualified name is looked up again here. It resolves to this class,
 	    // because _TYPE_NAME is taken from typeof(refreshbaandataReturn).
-	    System.Type type = System.Type.GetType(_TYPE_NAME);
 	    // Both the wire tag and the class name are registered for this type, so a message can name
 	    // it either way.
-	    string[] tagNames = new string[]
-	    {
-	        _TAG_NAME
-	        ,"refreshbaandataReturn"
-	    };
-	    	    BusinessObject.setNames(type,tagNames);
+	    BusinessObject.setNames(System.Type.GetType(_TYPE_NAME), new string[] { _TAG_NAME, "refreshbaandataReturn" });
 	    // The element types are listed as dependencies of this type so that they are known
 	    // whenever this one is.
 	    BusinessObject.setDependencies(System.Type.GetType(_TYPE_NAME), s_typeElements);

@@ -82,9 +82,7 @@ public class trepdatepropvalue : OpenWorld.Adapter.Boi.BusinessObject
 
 	static trepdatepropvalue()
 	{
-		Type z = Type.GetType(_TYPE_NAME);
-
-		BusinessObject.setNames(z, new string[] { _TAG_NAME, "trepdatepropvalue" } );
+		BusinessObject.setNames(Type.GetType(_TYPE_NAME), new string[] { _TAG_NAME, "trepdatepropvalue" } );
 
 		BusinessObject.setDependencies(Type.GetType(_TYPE_NAME), s_typeElements);
 

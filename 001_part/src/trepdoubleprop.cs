@@ -81,9 +81,7 @@ public class trepdoubleprop : OpenWorld.Adapter.Boi.BusinessObject
 
 	static trepdoubleprop()
 	{
-		Type z = Type.GetType(_TYPE_NAME);
-
-		BusinessObject.setNames(z, new string[] { _TAG_NAME, "trepdoubleprop" } );
+		BusinessObject.setNames(Type.GetType(_TYPE_NAME), new string[] { _TAG_NAME, "trepdoubleprop" } );
 
 		BusinessObject.setDependencies(Type.GetType(_TYPE_NAME), s_typeElements);
 

@@ -82,9 +82,7 @@ public class trepdoublepropvalue : OpenWorld.Adapter.Boi.BusinessObject
 
 	static trepdoublepropvalue()
 	{
-		Type z = Type.GetType(_TYPE_NAME);
-
-		BusinessObject.setNames(z, new string[] { _TAG_NAME, "trepdoublepropvalue" } );
+		BusinessObject.setNames(Type.GetType(_TYPE_NAME), new string[] { _TAG_NAME, "trepdoublepropvalue" } );
 
 		BusinessObject.setDependencies(Type.GetType(_TYPE_NAME), s_typeElements);
 

@@ -79,9 +79,7 @@ public class trepeating : OpenWorld.Adapter.Boi.BusinessObject
 
 	static trepeating()
 	{
-		Type z = Type.GetType(_TYPE_NAME);
-
-		BusinessObject.setNames(z, new string[] { _TAG_NAME, "trepeating" } );
+		BusinessObject.setNames(Type.GetType(_TYPE_NAME), new string[] { _TAG_NAME, "trepeating" } );
 
 		BusinessObject.setDependencies(Type.GetType(_TYPE_NAME), s_typeElements);
 

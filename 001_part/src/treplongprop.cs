@@ -81,9 +81,7 @@ public class treplongprop : OpenWorld.Adapter.Boi.BusinessObject
 
 	static treplongprop()
 	{
-		Type z = Type.GetType(_TYPE_NAME);
-
-		BusinessObject.setNames(z, new string[] { _TAG_NAME, "treplongprop" } );
+		BusinessObject.setNames(Type.GetType(_TYPE_NAME), new string[] { _TAG_NAME, "treplongprop" } );
 
 		BusinessObject.setDependencies(Type.GetType(_TYPE_NAME), s_typeElements);
 

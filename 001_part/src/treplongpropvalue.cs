@@ -80,9 +80,7 @@ public class treplongpropvalue : OpenWorld.Adapter.Boi.BusinessObject
 
 	static treplongpropvalue()
 	{
-		Type z = Type.GetType(_TYPE_NAME);
-
-		BusinessObject.setNames(z, new string[] { _TAG_NAME, "treplongpropvalue" } );
+		BusinessObject.setNames(Type.GetType(_TYPE_NAME), new string[] { _TAG_NAME, "treplongpropvalue" } );
 
 		BusinessObject.setDependencies(Type.GetType(_TYPE_NAME), s_typeElements);
 

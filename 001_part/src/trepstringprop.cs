@@ -81,9 +81,7 @@ public class trepstringprop : OpenWorld.Adapter.Boi.BusinessObject
 
 	static trepstringprop()
 	{
-		Type z = Type.GetType(_TYPE_NAME);
-
-		BusinessObject.setNames(z, new string[] { _TAG_NAME, "trepstringprop" } );
+		BusinessObject.setNames(Type.GetType(_TYPE_NAME), new string[] { _TAG_NAME, "trepstringprop" } );
 
 		BusinessObject.setDependencies(Type.GetType(_TYPE_NAME), s_typeElements);
 

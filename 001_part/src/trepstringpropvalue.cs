@@ -81,9 +81,7 @@ public class trepstringpropvalue : OpenWorld.Adapter.Boi.BusinessObject
 
 	static trepstringpropvalue()
 	{
-		Type z = Type.GetType(_TYPE_NAME);
-
-		BusinessObject.setNames(z, new string[] { _TAG_NAME, "trepstringpropvalue" } );
+		BusinessObject.setNames(Type.GetType(_TYPE_NAME), new string[] { _TAG_NAME, "trepstringpropvalue" } );
 
 		BusinessObject.setDependencies(Type.GetType(_TYPE_NAME), s_typeElements);
 
