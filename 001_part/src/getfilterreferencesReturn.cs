@@ -115,14 +115,13 @@ public class getfilterreferencesReturn : BusinessObject
         s_memberCount = 3;
         s_vectorCount = 0;
         s_typeCount = 2;
-        // Two child types, filled in the same order as the c_ values.
+        // Two child types, each stored at its c_ index.
         s_typeElements = new Type[s_typeCount];
 
         // Calling the child's initializeClass runs its static constructor first, so each child
         // type is registered before this parent declares it as a dependency.
-        s_typeElements[0] = tfilterreferences.initializeClass();
-        // This must sit at index 1 to match c_treferencetypes.
-        s_typeElements[1] = treferencetypes.initializeClass();
+        s_typeElements[c_tfilterreferences] = tfilterreferences.initializeClass();
+        s_typeElements[c_treferencetypes] = treferencetypes.initializeClass();
 
         // inform the bocache for needed child information
         setNames(Type.GetType(_TYPE_NAME), new String[] { _TAG_NAME, "getfilterreferencesReturn" });

@@ -90,7 +90,7 @@ public class getindexfieldsReturn : BusinessObject
         s_typeElements = new Type[s_typeCount];
 
         // Runs tindexfields' static constructor before this type declares it as a dependency.
-        s_typeElements[0] = tindexfields.initializeClass();
+        s_typeElements[c_tindexfields] = tindexfields.initializeClass();
 
         // inform the bocache for needed child information
         setNames(Type.GetType(_TYPE_NAME), new String[] { _TAG_NAME, "getindexfieldsReturn" });

@@ -94,7 +94,7 @@ public class getindexfieldsfortableReturn : BusinessObject
 
         // Initializing the child first ensures its type information exists before the dependency
         // below refers to it.
-        s_typeElements[0] = tfields.initializeClass();
+        s_typeElements[c_tfields] = tfields.initializeClass();
 
         // inform the bocache for needed child information
         setNames(Type.GetType(_TYPE_NAME), new String[] { _TAG_NAME, "getindexfieldsfortableReturn" });

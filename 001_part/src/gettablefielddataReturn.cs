@@ -218,11 +218,9 @@ public class gettablefielddataReturn : BusinessObject
         // Two child types, matching c_ values 0 and 1.
         s_typeElements = new Type[s_typeCount];
 
-        // Index 0 must stay tenumerateconst to match c_tenumerateconst.
-        s_typeElements[0] = tenumerateconst.initializeClass();
-        // Index 1 must stay tenumerateexpr to match c_tenumerateexpr. Each initializeClass call
-        // registers the child before this parent references it.
-        s_typeElements[1] = tenumerateexpr.initializeClass();
+        // Each initializeClass call registers the child before this parent references it.
+        s_typeElements[c_tenumerateconst] = tenumerateconst.initializeClass();
+        s_typeElements[c_tenumerateexpr] = tenumerateexpr.initializeClass();
 
         // inform the bocache for needed child information
         setNames(Type.GetType(_TYPE_NAME), new String[] { _TAG_NAME, "gettablefielddataReturn" });

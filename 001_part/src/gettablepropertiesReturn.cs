@@ -91,7 +91,7 @@ public class gettablepropertiesReturn : BusinessObject
         s_typeElements = new Type[s_typeCount];
 
         // Runs tproperties' static constructor before this type declares it as a dependency.
-        s_typeElements[0] = tproperties.initializeClass();
+        s_typeElements[c_tproperties] = tproperties.initializeClass();
 
         // inform the bocache for needed child information
         setNames(Type.GetType(_TYPE_NAME), new String[] { _TAG_NAME, "gettablepropertiesReturn" });

@@ -282,18 +282,16 @@ public class gettemplategroupsReturn : BusinessObject
 		// for 7 types.
 		s_typeCount = 7;
 
-		// Entries must follow the c_ order above. Entry i must be the type of the element whose c_
-		// value is i.
 		s_typeElements = new Type[s_typeCount];
 		// Calling each child's initializeClass runs that child's static constructor first, so the
 		// children are registered before this type names them as dependencies.
-		s_typeElements[0] = tgroup.initializeClass();
-		s_typeElements[1] = tbaantable.initializeClass();
-		s_typeElements[2] = ttabledesc.initializeClass();
-		s_typeElements[3] = tparentgroup.initializeClass();
-		s_typeElements[4] = tcondition.initializeClass();
-		s_typeElements[5] = trepeating.initializeClass();
-		s_typeElements[6] = taggregation.initializeClass();
+		s_typeElements[c_tgroup] = tgroup.initializeClass();
+		s_typeElements[c_tbaantable] = tbaantable.initializeClass();
+		s_typeElements[c_ttabledesc] = ttabledesc.initializeClass();
+		s_typeElements[c_tparentgroup] = tparentgroup.initializeClass();
+		s_typeElements[c_tcondition] = tcondition.initializeClass();
+		s_typeElements[c_trepeating] = trepeating.initializeClass();
+		s_typeElements[c_taggregation] = taggregation.initializeClass();
 
 		// Registers both the element tag and the class name as names for this type.
 		BusinessObject.setNames(Type.GetType(_TYPE_NAME), new string[] { _TAG_NAME, "gettemplategroupsReturn"});

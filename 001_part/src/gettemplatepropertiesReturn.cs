@@ -275,18 +275,16 @@ public class gettemplatepropertiesReturn : BusinessObject
 		// Must equal the number of child types. Valid c_ values are 0 to 6.
 		s_typeCount = 7;
 
-		// Entry order must match the c_ values. A mismatch would bind a tag to the wrong child
-		// type.
 		s_typeElements = new Type[s_typeCount];
 		// Each initializeClass call runs that child's static constructor before this type
 		// registers it as a dependency.
-		s_typeElements[0] = tgroup.initializeClass();
-		s_typeElements[1] = tsequence.initializeClass();
-		s_typeElements[2] = treference.initializeClass();
-		s_typeElements[3] = tbaancolumn.initializeClass();
-		s_typeElements[4] = tdescription.initializeClass();
-		s_typeElements[5] = tdirection.initializeClass();
-		s_typeElements[6] = tgroupby.initializeClass();
+		s_typeElements[c_tgroup] = tgroup.initializeClass();
+		s_typeElements[c_tsequence] = tsequence.initializeClass();
+		s_typeElements[c_treference] = treference.initializeClass();
+		s_typeElements[c_tbaancolumn] = tbaancolumn.initializeClass();
+		s_typeElements[c_tdescription] = tdescription.initializeClass();
+		s_typeElements[c_tdirection] = tdirection.initializeClass();
+		s_typeElements[c_tgroupby] = tgroupby.initializeClass();
 
 		// Registers both the element tag and the class name as names for this type.
 		BusinessObject.setNames(Type.GetType(_TYPE_NAME), new string[] { _TAG_NAME, "gettemplatepropertiesReturn"});

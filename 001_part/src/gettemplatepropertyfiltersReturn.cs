@@ -276,18 +276,16 @@ public class gettemplatepropertyfiltersReturn : BusinessObject
 		// Must equal the number of child types, so every c_ value stays between 0 and 6.
 		s_typeCount = 7;
 
-		// Entry order must match the c_ values. Entry 5, for example, must be tfilters because
-		// c_tfilters is 5.
 		s_typeElements = new Type[s_typeCount];
 		// Each initializeClass call runs that child's static constructor before this type records
 		// it as a dependency.
-		s_typeElements[0] = tgroup.initializeClass();
-		s_typeElements[1] = tsequence.initializeClass();
-		s_typeElements[2] = tfilterid.initializeClass();
-		s_typeElements[3] = tandorconstraint.initializeClass();
-		s_typeElements[4] = tfiltertype.initializeClass();
-		s_typeElements[5] = tfilters.initializeClass();
-		s_typeElements[6] = tfixedvalue.initializeClass();
+		s_typeElements[c_tgroup] = tgroup.initializeClass();
+		s_typeElements[c_tsequence] = tsequence.initializeClass();
+		s_typeElements[c_tfilterid] = tfilterid.initializeClass();
+		s_typeElements[c_tandorconstraint] = tandorconstraint.initializeClass();
+		s_typeElements[c_tfiltertype] = tfiltertype.initializeClass();
+		s_typeElements[c_tfilters] = tfilters.initializeClass();
+		s_typeElements[c_tfixedvalue] = tfixedvalue.initializeClass();
 
 		// Registers both the element tag and the class name as names for this type.
 		BusinessObject.setNames(Type.GetType(_TYPE_NAME), new string[] { _TAG_NAME, "gettemplatepropertyfiltersReturn"});

@@ -559,33 +559,32 @@ public class opentemplateReturn : BusinessObject
 	/// </summary>
 	static opentemplateReturn ()
 	{
-		// Each array index here must equal the c_ constant of the member that uses that class. For
-		// example, index 10 is tsingletextpropvalue, whose c_ value is 10.
-		s_typeElements[ 0 ] = tsinglestringprop.initializeClass();
-		s_typeElements[ 1 ] = tsinglestringpropvalue.initializeClass();
-		s_typeElements[ 2 ] = tsinglelongprop.initializeClass();
-		s_typeElements[ 3 ] = tsinglelongpropvalue.initializeClass();
-		s_typeElements[ 4 ] = tsingledoubleprop.initializeClass();
-		s_typeElements[ 5 ] = tsingledoublepropvalue.initializeClass();
-		s_typeElements[ 6 ] = tsingledateprop.initializeClass();
-		s_typeElements[ 7 ] = tsingledatepropvalue.initializeClass();
-		s_typeElements[ 8 ] = tsingleutcprop.initializeClass();
-		s_typeElements[ 9 ] = tsingleutcpropvalue.initializeClass();
-		s_typeElements[ 10 ] = tsingletextpropvalue.initializeClass();
-		s_typeElements[ 11 ] = tsingletextprop.initializeClass();
-		s_typeElements[ 12 ] = trepstringprop.initializeClass();
-		s_typeElements[ 13 ] = trepstringpropvalue.initializeClass();
-		s_typeElements[ 14 ] = treplongprop.initializeClass();
-		s_typeElements[ 15 ] = treplongpropvalue.initializeClass();
-		s_typeElements[ 16 ] = trepdoubleprop.initializeClass();
-		s_typeElements[ 17 ] = trepdoublepropvalue.initializeClass();
-		s_typeElements[ 18 ] = trepdateprop.initializeClass();
-		s_typeElements[ 19 ] = trepdatepropvalue.initializeClass();
-		s_typeElements[ 20 ] = treputcprop.initializeClass();
-		s_typeElements[ 21 ] = treputcpropvalue.initializeClass();
-		s_typeElements[ 22 ] = treptextprop.initializeClass();
-		s_typeElements[ 23 ] = treptextpropvalue.initializeClass();
-		s_typeElements[ 24 ] = trepblocks.initializeClass();
+		// Each class is stored at the c_ index of the member that uses it.
+		s_typeElements[ c_tsinglestringprop ] = tsinglestringprop.initializeClass();
+		s_typeElements[ c_tsinglestringpropvalue ] = tsinglestringpropvalue.initializeClass();
+		s_typeElements[ c_tsinglelongprop ] = tsinglelongprop.initializeClass();
+		s_typeElements[ c_tsinglelongpropvalue ] = tsinglelongpropvalue.initializeClass();
+		s_typeElements[ c_tsingledoubleprop ] = tsingledoubleprop.initializeClass();
+		s_typeElements[ c_tsingledoublepropvalue ] = tsingledoublepropvalue.initializeClass();
+		s_typeElements[ c_tsingledateprop ] = tsingledateprop.initializeClass();
+		s_typeElements[ c_tsingledatepropvalue ] = tsingledatepropvalue.initializeClass();
+		s_typeElements[ c_tsingleutcprop ] = tsingleutcprop.initializeClass();
+		s_typeElements[ c_tsingleutcpropvalue ] = tsingleutcpropvalue.initializeClass();
+		s_typeElements[ c_tsingletextpropvalue ] = tsingletextpropvalue.initializeClass();
+		s_typeElements[ c_tsingletextprop ] = tsingletextprop.initializeClass();
+		s_typeElements[ c_trepstringprop ] = trepstringprop.initializeClass();
+		s_typeElements[ c_trepstringpropvalue ] = trepstringpropvalue.initializeClass();
+		s_typeElements[ c_treplongprop ] = treplongprop.initializeClass();
+		s_typeElements[ c_treplongpropvalue ] = treplongpropvalue.initializeClass();
+		s_typeElements[ c_trepdoubleprop ] = trepdoubleprop.initializeClass();
+		s_typeElements[ c_trepdoublepropvalue ] = trepdoublepropvalue.initializeClass();
+		s_typeElements[ c_trepdateprop ] = trepdateprop.initializeClass();
+		s_typeElements[ c_trepdatepropvalue ] = trepdatepropvalue.initializeClass();
+		s_typeElements[ c_treputcprop ] = treputcprop.initializeClass();
+		s_typeElements[ c_treputcpropvalue ] = treputcpropvalue.initializeClass();
+		s_typeElements[ c_treptextprop ] = treptextprop.initializeClass();
+		s_typeElements[ c_treptextpropvalue ] = treptextpropvalue.initializeClass();
+		s_typeElements[ c_trepblocks ] = trepblocks.initializeClass();
 		// Registers two names for this type: the wire tag "opentemplate" and the class name
 		// "opentemplateReturn".
 		BusinessObject.setNames ( System.Type.GetType( _TYPE_NAME ),

@@ -84,7 +84,7 @@ public class readbaancompaniesReturn : BusinessObject
         setNames(System.Type.GetType(_TYPE_NAME), new string[] {_TAG_NAME, "readbaancompaniesReturn"});
         // Must run before setDependencies and initializeTypeInfo, or they see a null entry; this
         // also forces the nested type's own static setup first.
-        s_typeElements[0] = companyinformationarray.initializeClass();
+        s_typeElements[c_companyinformationarray] = companyinformationarray.initializeClass();
         setDependencies(System.Type.GetType(_TYPE_NAME),s_typeElements);
         initializeTypeInfo(_TYPE_NAME, _TAG_NAME, s_memberCount, s_vectorCount, s_typeElements, false);
         registerTagName(_TYPE_NAME, TAG_readbaancompanies, m_readbaancompanies, -1, -1);

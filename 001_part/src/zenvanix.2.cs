@@ -234,17 +234,17 @@ public class retrievepropertiestosaveReturn : BusinessObject
         s_typeCount =  7 ;
 
 
-        // Slot k of s_typeElements must hold the type whose c_ index is k; registerTagName pairs
-        // each tag with its type through that index, so the two lists must be reordered together.
+        // Slot k of s_typeElements holds the type whose c_ index is k; registerTagName pairs
+        // each tag with its type through that index.
         s_typeElements = new Type[ s_typeCount ];
 
-        s_typeElements[0]  = treference.initializeClass();
-        s_typeElements[1]  = treftypes.initializeClass();
-        s_typeElements[2]  = trepeating.initializeClass();
-        s_typeElements[3]  = tgroup.initializeClass();
-        s_typeElements[4]  = tdirection.initializeClass();
-        s_typeElements[5]  = tindex.initializeClass();
-        s_typeElements[6]  = tgroupby.initializeClass();
+        s_typeElements[c_treference]  = treference.initializeClass();
+        s_typeElements[c_treftypes]  = treftypes.initializeClass();
+        s_typeElements[c_trepeating]  = trepeating.initializeClass();
+        s_typeElements[c_tgroup]  = tgroup.initializeClass();
+        s_typeElements[c_tdirection]  = tdirection.initializeClass();
+        s_typeElements[c_tindex]  = tindex.initializeClass();
+        s_typeElements[c_tgroupby]  = tgroupby.initializeClass();
 
         // The tag name is registered before the class name, and those two strings are what a
         // tagged element on the wire is matched against when it is mapped back to this type.
@@ -354,7 +354,7 @@ public class retrievepublishedtemplatesReturn : BusinessObject
 
         s_typeElements = new Type[ s_typeCount ];
 
-        s_typeElements[0]  = tpubltemplatesarray.initializeClass();
+        s_typeElements[c_tpubltemplatesarray]  = tpubltemplatesarray.initializeClass();
 
         setNames(Type.GetType(_TYPE_NAME) , new String[] { _TAG_NAME , "retrievepublishedtemplatesReturn" } );
         setDependencies( Type.GetType(_TYPE_NAME) , s_typeElements );
@@ -473,8 +473,8 @@ public class savebaandataReturn : BusinessObject
 
         s_typeElements = new Type[ s_typeCount ];
 
-        s_typeElements[0]  = terrormessages.initializeClass();
-        s_typeElements[1]  = terroronrecord.initializeClass();
+        s_typeElements[c_terrormessages]  = terrormessages.initializeClass();
+        s_typeElements[c_terroronrecord]  = terroronrecord.initializeClass();
 
         setNames(Type.GetType(_TYPE_NAME) , new String[] { _TAG_NAME , "savebaandataReturn" } );
         setDependencies( Type.GetType(_TYPE_NAME) , s_typeElements );
