@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using OpenWorld.Adapter.Boi;
-using System.Xml.Serialization;
 [ClassInterface( ClassInterfaceType.AutoDual)]
 public class opentemplateReturn : BusinessObject
 {

@@ -265,7 +265,7 @@ public class zenvanixManager : OpenWorld.Adapter.Boi.BusinessObjectManager
       // The fourteen inputs run name, table, ifield1 to ifield6, then itofield1 to itofield6. The
       // wrapper's array must keep that exact order or the values shift into the wrong 4GL
       // parameters.
-      BaanDllCallParameterSpec[] prms13x =
+      BaanDllCallParameterSpec[] prms19 =
       {
          new BaanDllCallParameterSpec(false, ScopeValue.PARAM_INPUT, "itemplatename", "string", "200"),
          new BaanDllCallParameterSpec(false, ScopeValue.PARAM_INPUT, "itemplatetable", "string", "8"),
@@ -283,7 +283,7 @@ public class zenvanixManager : OpenWorld.Adapter.Boi.BusinessObjectManager
          new BaanDllCallParameterSpec(false, ScopeValue.PARAM_INPUT, "itofield6", "string", "50"),
           new BaanDllCallParameterSpec(false, ScopeValue.PARAM_OUTPUT, "errMessProcess", "string", "256")
       };
-      s_bdc_processselectiondata.setParameters(prms13x);
+      s_bdc_processselectiondata.setParameters(prms19);
       s_bdc_unpublishtemplate = new BaanDllCallSpec("ozenvanix", "unpublishtemplate","i4", null, System.Type.GetType("unpublishtemplateReturn"));
       BaanDllCallParameterSpec[] prms14 =
       {
