@@ -17,7 +17,7 @@ public class updatefilterReturn : BusinessObject {
         : base(bo) {
     }
     public int getUpdatefilter() {
-            // The trailing true flags the value as the call's return member.
+            // The trailing true is the strict flag, which every member passes, as in setUpdatefilter.
             return (int)getPrimalMember(System.TypeCode.Int32, m_updatefilter, null, true);
     }
     /// <summary>
