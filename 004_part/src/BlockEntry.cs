@@ -265,11 +265,7 @@ public class BlockEntry : BusinessObject
         s_vectorCount = 0;
         s_typeCount = 0;
         s_typeElements = new System.Type[s_typeCount];
-        System.Type MyType = System.Type.GetType(_TYPE_NAME);
-        string[] names = new string[2];
-        names[0] = _TAG_NAME;
-        names[1] = "BlockEntry";
-        BusinessObject.setNames(MyType, names);
+        BusinessObject.setNames(System.Type.GetType(_TYPE_NAME), new string[] { _TAG_NAME, "BlockEntry" });
         BusinessObject.setDependencies(System.Type.GetType(_TYPE_NAME), s_typeElements);
         BusinessObject.initializeTypeInfo(_TYPE_NAME, _TAG_NAME, s_memberCount, s_vectorCount, s_typeElements, false);
         // -1 for the vector and type-element slots marks the member as a single primitive value

@@ -277,7 +277,6 @@ public class batchtree : BusinessObject
         TAG_record = "record";
         TAG_block = "block";
         // Record uses slot 0 and block uses slot 1 for member, vector and type element alike.
-        // s_typeElements below must list the child types in that same order.
         m_record = 0;
         v_record = 0;
         c_record = 0;
@@ -292,15 +291,11 @@ public class batchtree : BusinessObject
         s_typeElements = new System.Type[s_typeCount];
         // Calling initializeClass forces the static constructors of @record and block to run
         // first, so their type info exists before this type names them as dependencies.
-        s_typeElements[0] = @record.initializeClass();
-        s_typeElements[1] = block.initializeClass();
-        System.Type MyType = System.Type.GetType(_TYPE_NAME);
-        string[] names = new string[2];
-        // names[0] is the tag name and names[1] the class name. For this type they are the same
+        s_typeElements[c_record] = @record.initializeClass();
+        s_typeElements[c_block] = block.initializeClass();
+        // The tag name comes first and the class name second. For this type they are the same
         // text.
-        names[0] = _TAG_NAME;
-        names[1] = "batchtree";
-        BusinessObject.setNames(MyType, names);
+        BusinessObject.setNames(System.Type.GetType(_TYPE_NAME), new string[] { _TAG_NAME, "batchtree" });
         BusinessObject.setDependencies(System.Type.GetType(_TYPE_NAME), s_typeElements);
         BusinessObject.initializeTypeInfo(_TYPE_NAME, _TAG_NAME, s_memberCount, s_vectorCount, s_typeElements, false);
         // Tags are registered after initializeTypeInfo, which is given the member and vector

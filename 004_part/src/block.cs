@@ -173,12 +173,8 @@ public class block : BusinessObject
         s_typeElements = new System.Type[s_typeCount];
         // Forces BlockEntry's static constructor to run first, so its type info is ready before it
         // is listed as a dependency.
-        s_typeElements[0] = BlockEntry.initializeClass();
-        System.Type MyType = System.Type.GetType(_TYPE_NAME);
-        string[] names = new string[2];
-        names[0] = _TAG_NAME;
-        names[1] = "block";
-        BusinessObject.setNames(MyType, names);
+        s_typeElements[c_BlockEntry] = BlockEntry.initializeClass();
+        BusinessObject.setNames(System.Type.GetType(_TYPE_NAME), new string[] { _TAG_NAME, "block" });
         BusinessObject.setDependencies(System.Type.GetType(_TYPE_NAME), s_typeElements);
         // The member and vector counts here must match the single registerTagName call below.
         BusinessObject.initializeTypeInfo(_TYPE_NAME, _TAG_NAME, s_memberCount, s_vectorCount, s_typeElements, false);

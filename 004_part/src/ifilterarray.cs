@@ -160,11 +160,7 @@ public class ifilterarray : BusinessObject
         s_vectorCount = 1;
         s_typeCount = 0;
         s_typeElements = new System.Type[s_typeCount];
-        System.Type MyType = System.Type.GetType(_TYPE_NAME);
-        string[] names = new string[2];
-        names[0] = _TAG_NAME;
-        names[1] = "ifilterarray";
-        BusinessObject.setNames(MyType, names);
+        BusinessObject.setNames(System.Type.GetType(_TYPE_NAME), new string[] { _TAG_NAME, "ifilterarray" });
         BusinessObject.setDependencies(System.Type.GetType(_TYPE_NAME), s_typeElements);
         BusinessObject.initializeTypeInfo(_TYPE_NAME, _TAG_NAME, s_memberCount, s_vectorCount, s_typeElements, false);
         // The final -1 means there is no type element. The vector slot is set because this member

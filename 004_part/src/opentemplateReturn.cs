@@ -260,7 +260,8 @@ public class opentemplateReturn : BusinessObject
     static opentemplateReturn()
     {
         // The tag name is "opentemplate", not the class name, so the result element takes the
-        // function's name. names[1] below still carries "opentemplateReturn".
+        // function's name. The class name "opentemplateReturn" is still registered second in
+        // setNames below.
         _TAG_NAME = "opentemplate";
         _TYPE_NAME = System.Type.GetType("opentemplateReturn").AssemblyQualifiedName;
         TAG_opentemplate = "opentemplate";
@@ -283,13 +284,9 @@ public class opentemplateReturn : BusinessObject
         s_typeElements = new System.Type[s_typeCount];
         // Forces batchtree and ifilterarray to initialize first, which in turn initializes
         // @record, block and BlockEntry.
-        s_typeElements[0] = batchtree.initializeClass();
-        s_typeElements[1] = ifilterarray.initializeClass();
-        System.Type MyType = System.Type.GetType(_TYPE_NAME);
-        string[] names = new string[2];
-        names[0] = _TAG_NAME;
-        names[1] = "opentemplateReturn";
-        BusinessObject.setNames(MyType, names);
+        s_typeElements[c_batchtree] = batchtree.initializeClass();
+        s_typeElements[c_ifilterarray] = ifilterarray.initializeClass();
+        BusinessObject.setNames(System.Type.GetType(_TYPE_NAME), new string[] { _TAG_NAME, "opentemplateReturn" });
         BusinessObject.setDependencies(System.Type.GetType(_TYPE_NAME), s_typeElements);
         BusinessObject.initializeTypeInfo(_TYPE_NAME, _TAG_NAME, s_memberCount, s_vectorCount, s_typeElements, false);
         BusinessObject.registerTagName(_TYPE_NAME, TAG_opentemplate, m_opentemplate, -1, -1);

@@ -99,7 +99,7 @@ public class readbaantextReturn : BusinessObject
 	{
 		// This must run before setDependencies and initializeTypeInfo receive the array, or they
 		// would see a null slot. It also triggers otextarray's static initialization first.
-		s_typeElements[0] = otextarray.initializeClass();
+		s_typeElements[c_otextarray] = otextarray.initializeClass();
 		setNames(System.Type.GetType(_TYPE_NAME), new String[] { _TAG_NAME, "readbaantextReturn" });
 		setDependencies(System.Type.GetType(_TYPE_NAME), s_typeElements);
 		initializeTypeInfo(_TYPE_NAME, _TAG_NAME, s_memberCount, s_vectorCount, s_typeElements, false);

@@ -111,7 +111,7 @@ public class record : BusinessObject
 	{
 		// Must precede setDependencies and initializeTypeInfo so they receive Field's type rather
 		// than null.
-		s_typeElements[0] = Field.initializeClass();
+		s_typeElements[c_Field] = Field.initializeClass();
 		setNames(System.Type.GetType(_TYPE_NAME), new String[] { _TAG_NAME, "record" });
 		setDependencies(System.Type.GetType(_TYPE_NAME), s_typeElements);
 		initializeTypeInfo(_TYPE_NAME, _TAG_NAME, s_memberCount, s_vectorCount, s_typeElements, false);
