@@ -93,36 +93,35 @@ public class ntinttransdataManager : BusinessObjectManager
     /// </summary>
     static ntinttransdataManager()
     {
-        System.Type[] businessObjectTypes1 = new System.Type[3];
-        businessObjectTypes1[0] = System.Type.GetType("readwhereclauseReturn");
-        businessObjectTypes1[1] = System.Type.GetType("opentemplateReturn");
-        businessObjectTypes1[2] = System.Type.GetType("readbaantextReturn");
-        s_businessObjectTypes = businessObjectTypes1;
+        s_businessObjectTypes = new System.Type[3];
+        s_businessObjectTypes[0] = System.Type.GetType("readwhereclauseReturn");
+        s_businessObjectTypes[1] = System.Type.GetType("opentemplateReturn");
+        s_businessObjectTypes[2] = System.Type.GetType("readbaantextReturn");
         s_bdc_readbaantext = new BaanDllCallSpec("ontinttransdata", "readbaantext", "i4", null, System.Type.GetType("readbaantextReturn"));
-        BaanDllCallParameterSpec[] s_paramSpec0 = new BaanDllCallParameterSpec[2];
+        BaanDllCallParameterSpec[] paramSpec0 = new BaanDllCallParameterSpec[2];
         // The last argument is a length: itextfield is declared with 15, itempl with 256,
         // oquerystr with 2048.
-        s_paramSpec0[0] = new BaanDllCallParameterSpec(false, ScopeValue.IN, "itextfield", "string", "15");
-        s_paramSpec0[1] = new BaanDllCallParameterSpec(true, ScopeValue.OUT, "otextarray", "otextarray", null);
-        s_bdc_readbaantext.setParameters(s_paramSpec0);
+        paramSpec0[0] = new BaanDllCallParameterSpec(false, ScopeValue.IN, "itextfield", "string", "15");
+        paramSpec0[1] = new BaanDllCallParameterSpec(true, ScopeValue.OUT, "otextarray", "otextarray", null);
+        s_bdc_readbaantext.setParameters(paramSpec0);
         s_bdc_readwhereclause = new BaanDllCallSpec("ontinttransdata", "readwhereclause", "i4", null, System.Type.GetType("readwhereclauseReturn"));
-        BaanDllCallParameterSpec[] s_paramSpec1 = new BaanDllCallParameterSpec[2];
-        s_paramSpec1[0] = new BaanDllCallParameterSpec(false, ScopeValue.IN, "itempl", "string", "256");
-        s_paramSpec1[1] = new BaanDllCallParameterSpec(false, ScopeValue.OUT, "oquerystr", "string", "2048");
-        s_bdc_readwhereclause.setParameters(s_paramSpec1);
+        BaanDllCallParameterSpec[] paramSpec1 = new BaanDllCallParameterSpec[2];
+        paramSpec1[0] = new BaanDllCallParameterSpec(false, ScopeValue.IN, "itempl", "string", "256");
+        paramSpec1[1] = new BaanDllCallParameterSpec(false, ScopeValue.OUT, "oquerystr", "string", "2048");
+        s_bdc_readwhereclause.setParameters(paramSpec1);
         s_bdc_opentemplate = new BaanDllCallSpec("ontinttransdata", "opentemplate", "i4", null, System.Type.GetType("opentemplateReturn"));
-        BaanDllCallParameterSpec[] s_paramSpec2 = new BaanDllCallParameterSpec[6];
-        s_paramSpec2[0] = new BaanDllCallParameterSpec(false, ScopeValue.IN, "istartfile", "string", "200");
+        BaanDllCallParameterSpec[] paramSpec2 = new BaanDllCallParameterSpec[6];
+        paramSpec2[0] = new BaanDllCallParameterSpec(false, ScopeValue.IN, "istartfile", "string", "200");
         // iwhereclause is given no length, unlike the other string parameters.
-        s_paramSpec2[1] = new BaanDllCallParameterSpec(false, ScopeValue.IN, "iwhereclause", "string", null);
+        paramSpec2[1] = new BaanDllCallParameterSpec(false, ScopeValue.IN, "iwhereclause", "string", null);
         // INOUT: the tree file name goes in, and the returned value comes back in
         // opentemplateReturn.iotreefile.
-        s_paramSpec2[2] = new BaanDllCallParameterSpec(false, ScopeValue.INOUT, "iotreefile", "string", "200");
-        s_paramSpec2[3] = new BaanDllCallParameterSpec(true, ScopeValue.OUT, "batchtree", "batchtree", null);
-        s_paramSpec2[4] = new BaanDllCallParameterSpec(false, ScopeValue.OUT, "errmess", "string", "256");
+        paramSpec2[2] = new BaanDllCallParameterSpec(false, ScopeValue.INOUT, "iotreefile", "string", "200");
+        paramSpec2[3] = new BaanDllCallParameterSpec(true, ScopeValue.OUT, "batchtree", "batchtree", null);
+        paramSpec2[4] = new BaanDllCallParameterSpec(false, ScopeValue.OUT, "errmess", "string", "256");
         // The first argument is true for the business-object parameters (otextarray, batchtree,
         // ifilterarray) and false for plain strings.
-        s_paramSpec2[5] = new BaanDllCallParameterSpec(true, ScopeValue.IN, "ifilterarray", "ifilterarray", null);
-        s_bdc_opentemplate.setParameters(s_paramSpec2);
+        paramSpec2[5] = new BaanDllCallParameterSpec(true, ScopeValue.IN, "ifilterarray", "ifilterarray", null);
+        s_bdc_opentemplate.setParameters(paramSpec2);
     }
 }
